@@ -1,0 +1,7 @@
+namespace Siemens.VirtualPlatform.Middleware.VMxHMIViewlet
+{
+	public static class VMxHMIViewletDefinitions
+	{
+		public const string VMxHMIViewletName = "VMxHMIViewletUI";
+	}
+}
