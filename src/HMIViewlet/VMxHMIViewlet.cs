@@ -1,3 +1,4 @@
+using Siemens.SAF.Libraries.Infrastructure.BTrace;
 using Siemens.VirtualCommisioning.Utilities;
 using Siemens.VirtualCommisioning.Utilities.Interfaces;
 using Siemens.VirtualPlatform.Middleware.Interfaces;
@@ -36,7 +37,7 @@ namespace Siemens.VirtualPlatform.Middleware.VMxHMIViewlet
 		{
 			if (_vmxHMIViewletViewModel == null)
 			{
-				VCTracer.Trace(SAF.Libraries.Infrastructure.BTrace.SLBTraceLevelProvider.Err(), "Can't access HMI viewlet view model!");
+				VCTracer.Trace(SLBTraceLevelProvider.Err(), "Can't access HMI viewlet view model!");
 				return;
 			}
 			_vmxHMIViewletViewModel.OnVCEvent(sender, args);
